@@ -36,9 +36,9 @@ namespace BackupLibrary
             }
             else
             {
-                // The Version constructor needs at least "major.minor", so a bare "9" throws here.
-                Version sourceVersionNumber = new Version(sourceVersion);
-                Version targetVersionNumber = new Version(targetVersion);
+                // The Version constructor needs at least "major.minor", so a bare "9" is read as "9.0".
+                Version sourceVersionNumber = new Version(sourceVersion.Contains('.') ? sourceVersion : sourceVersion + ".0");
+                Version targetVersionNumber = new Version(targetVersion.Contains('.') ? targetVersion : targetVersion + ".0");
                 // Build and revision are ignored, so 10.3.1 to 10.3.4 gives true.
                 if (sourceVersionNumber.Minor == targetVersionNumber.Minor)
                 {
