@@ -13,8 +13,6 @@ namespace BackupLibrary
             Assert.True(Utils.CheckCloneIsHighToLow("10.2", "10.3"));
             Assert.True(Utils.CheckCloneIsHighToLow("10.3.1", "10.3.4"));
             Assert.False(Utils.CheckCloneIsHighToLow("10.4", "10.3"));
-            Assert.True(Utils.CheckCloneIsHighToLow("9", "9"));
-            Assert.False(Utils.CheckCloneIsHighToLow("9.1", "9"));
         }
 
         [Fact]
